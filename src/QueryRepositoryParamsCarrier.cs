@@ -364,7 +364,7 @@ namespace Common.Lib.Services.Protobuf
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::Common.Lib.Services.Protobuf.CoreServicesReflection.Descriptor.MessageTypes[18]; }
+      get { return global::Common.Lib.Services.Protobuf.CoreServicesReflection.Descriptor.MessageTypes[14]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -609,7 +609,7 @@ namespace Common.Lib.Services.Protobuf
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::Common.Lib.Services.Protobuf.CoreServicesReflection.Descriptor.MessageTypes[19]; }
+      get { return global::Common.Lib.Services.Protobuf.CoreServicesReflection.Descriptor.MessageTypes[15]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
