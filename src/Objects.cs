@@ -1,3 +1,8 @@
+using System.Linq.Expressions;
+using System.Text.Json;
+using Common.Lib.Core.Context;
+using Common.Lib.Core.Expressions;
+using Common.Lib.Core.Tracking;
 using Common.Lib.Infrastructure;
 using Common.Lib.Services.ParamsCarriers;
 
@@ -55,5 +60,70 @@ public partial class ProcessActionResult : IProcessActionResult
     public void AddErrors(IEnumerable<string> errors)
     {
         ((List<string>)this.Errors).AddRange(errors);
+    }
+}
+
+public sealed partial class EntityInfo : IEntityInfo
+{
+    public EntityInfo(
+        IEntityInfo entityInfo) : this()
+    {
+        this.EntityId = entityInfo.EntityId;
+        this.EntityModelType = entityInfo.EntityModelType;
+        this.SChanges.Add(entityInfo.Changes);
+    }
+
+    public Guid EntityId {
+        get => Guid.Parse(SEntityId);
+        set => SEntityId = value.ToString();
+    }
+
+    public IDictionary<string, string> Changes => this.SChanges;
+
+    /// <summary>
+    /// Returns a function that writes a value of the given type as JSON text.
+    /// </summary>
+    public static Func<object, string> GetSerializeFunc(Type type)
+    {
+        return value => JsonSerializer.Serialize(value, type);
+    }
+}
+
+public sealed partial class UowActionInfo : IUoWActInfo
+{
+    public UowActionInfo(
+        IUoWActInfo actionInfo) : this()
+    {
+        this.ActionType = actionInfo.ActionType;
+        this.SEntityInfo = new EntityInfo(actionInfo.EntityInfo);
+    }
+
+    public UoWActTypes ActionType {
+        get => (UoWActTypes)this.NActionType;
+        set => this.NActionType = (int)value;
+    }
+
+    public IEntityInfo EntityInfo => this.SEntityInfo;
+}
+
+public sealed partial class QueryExpressionInfo : IQueryExpressionInfo
+{
+    public QueryExpressionInfo(
+        IQueryExpression expression) : this()
+    {
+        this.PropertyName = expression.PropertyName;
+        this.Operation = expression.Operation;
+        this.SValue = EntityInfo.GetSerializeFunc(expression.Value.GetType()).Invoke(expression.Value);
+    }
+
+    public QueryExpressionInfo(
+        IPropertySelector selector) : this()
+    {
+        this.PropertyName = selector.PropertyName;
+    }
+
+    public ExpressionType Operation {
+        get => (ExpressionType)this.NOperation;
+        set => this.NOperation = (int)value;
     }
 }
