@@ -37,7 +37,7 @@ public partial class ProcessActionResult : IProcessActionResult
         IProcessActionResult result
     )
     {
-        this.Errors = result.Errors;
+        this.Errors = result.Errors.ToList();
         this.IsSuccess = result.IsSuccess;
         this.Message = result.Message;
         this.OutputType = result.OutputType;
@@ -55,7 +55,7 @@ public partial class ProcessActionResult : IProcessActionResult
 
     /// <summary>
     /// Errors must still be a List&lt;string&gt;; the cast throws if another collection was
-    /// assigned, as the copy constructor can do.
+    /// assigned.
     /// </summary>
     public void AddErrors(IEnumerable<string> errors)
     {

@@ -35,6 +35,23 @@ public class ResultTests
     }
 
     [Fact]
+    public void ProcessResult_Copy_AddsErrorsToItsOwnList()
+    {
+        var fromArray = new ProcessActionResult(new ProcessOutcome(false, "", ["a"],
+            IProcessActionResult.OutputTypes.None, false, "", ""));
+        var sourceList = new List<string> { "a" };
+        var fromList = new ProcessActionResult(new ProcessOutcome(false, "", sourceList,
+            IProcessActionResult.OutputTypes.None, false, "", ""));
+
+        fromArray.AddErrors(["b"]);
+        fromList.AddErrors(["b"]);
+
+        Assert.Equal(["a", "b"], fromArray.Errors);
+        Assert.Equal(["a", "b"], fromList.Errors);
+        Assert.Equal(["a"], sourceList);
+    }
+
+    [Fact]
     public void CarrierInfo_CarriesUserTokenAndTime()
     {
         var sent = new ParamsCarrierInfo(new UserInfo(User, "token", Time));
