@@ -26,7 +26,7 @@ namespace Common.Lib.Services.Protobuf
             else if (expressions is ExpressionsGroup)
                 ((ExpressionsGroup)expressions).Expressions.DoForeach(exp => this.SExpressions.Add(new QueryExpressionInfo(exp)));
             else if (expressions is IPropertySelector[])
-                this.SExpressions.Add(new QueryExpressionInfo(((IPropertySelector[])expressions)[0]));
+                ((IPropertySelector[])expressions).DoForeach(sel => this.SExpressions.Add(new QueryExpressionInfo(sel)));
             else if (expressions is IPropertySelector)
                 this.SExpressions.Add(new QueryExpressionInfo((IPropertySelector)expressions));
             else

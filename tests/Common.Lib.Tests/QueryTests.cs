@@ -37,6 +37,18 @@ public class QueryTests
     }
 
     [Fact]
+    public void QueryOperation_ArrayShapes_CarryEveryElement()
+    {
+        var selectors = new QueryOperationInfo((int)QueryTypes.OrderBy,
+            new IPropertySelector[] { new Selector("Name"), new Selector("Count") });
+        var filters = new QueryOperationInfo((int)QueryTypes.Where, new IQueryExpression[]
+            { new Filter("Name", ExpressionType.Equal, "pen"), new Filter("Count", ExpressionType.LessThan, 5) });
+
+        Assert.Equal(["Name", "Count"], selectors.Expressions.Select(e => e.PropertyName));
+        Assert.Equal(["\"pen\"", "5"], filters.Expressions.Select(e => e.SValue));
+    }
+
+    [Fact]
     public void QueryOperation_UnknownShape_IsLoggedAndCarriesNoExpressions()
     {
         var error = new StringWriter();
