@@ -75,7 +75,7 @@ public class QueryTests
         var entity = new QueryValueResult();
         entity.AssignResult(new QueryResult<Order> { IsSuccess = true, Message = "found", Value = pen });
         var number = new QueryValueResult();
-        number.AssignResult(new QueryResult<int> { IsSuccess = true, Message = "", Value = 5 });
+        number.AssignResult(new QueryResult<int> { IsSuccess = true, Value = 5 });
 
         var read = QueryValueResult.Parser.ParseFrom(entity.ToByteArray());
 
@@ -99,8 +99,8 @@ public class QueryTests
     public void QueryValues_CarryEachValue_AndNoneForAnEmptyList()
     {
         var values = new QueryValuesResult(new QueryResult<List<object>>
-            { IsSuccess = true, Message = "", Value = ["pen", "cup"] });
-        var empty = new QueryValuesResult(new QueryResult<List<object>> { IsSuccess = true, Message = "", Value = [] });
+            { IsSuccess = true, Value = ["pen", "cup"] });
+        var empty = new QueryValuesResult(new QueryResult<List<object>> { IsSuccess = true, Value = [] });
 
         Assert.Equal(["\"pen\"", "\"cup\""], QueryValuesResult.Parser.ParseFrom(values.ToByteArray()).SValue);
         Assert.Empty(empty.SValue);
