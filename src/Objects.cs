@@ -113,7 +113,7 @@ public sealed partial class QueryExpressionInfo : IQueryExpressionInfo
     {
         this.PropertyName = expression.PropertyName;
         this.Operation = expression.Operation;
-        this.SValue = EntityInfo.GetSerializeFunc(expression.Value.GetType()).Invoke(expression.Value);
+        this.SValue = EntityInfo.GetSerializeFunc(expression.Value?.GetType() ?? typeof(object)).Invoke(expression.Value);
     }
 
     public QueryExpressionInfo(

@@ -42,10 +42,11 @@ public class QueryTests
         var selectors = new QueryOperationInfo((int)QueryTypes.OrderBy,
             new IPropertySelector[] { new Selector("Name"), new Selector("Count") });
         var filters = new QueryOperationInfo((int)QueryTypes.Where, new IQueryExpression[]
-            { new Filter("Name", ExpressionType.Equal, "pen"), new Filter("Count", ExpressionType.LessThan, 5) });
+            { new Filter("Name", ExpressionType.Equal, "pen"), new Filter("Count", ExpressionType.LessThan, 5),
+              new Filter("Note", ExpressionType.Equal, null) });
 
         Assert.Equal(["Name", "Count"], selectors.Expressions.Select(e => e.PropertyName));
-        Assert.Equal(["\"pen\"", "5"], filters.Expressions.Select(e => e.SValue));
+        Assert.Equal(["\"pen\"", "5", "null"], filters.Expressions.Select(e => e.SValue));
     }
 
     [Fact]
