@@ -346,7 +346,7 @@ namespace Common.Lib.Services.Protobuf
 
     public void AssignResult<TValue>(QueryResult<TValue> qr)
     {
-      this.ActionResult = new ActionResult() { IsSuccess = true, Message = qr.Message };
+      this.ActionResult = new ActionResult() { IsSuccess = qr.IsSuccess, Message = qr.Message };
       if (qr.IsSuccess && qr.Value != null) { 
           var type = qr.Value.GetType();
           var serFunc = EntityInfo.GetSerializeFunc(type);
@@ -591,7 +591,7 @@ namespace Common.Lib.Services.Protobuf
 
     public QueryValuesResult(QueryResult<List<object>> qr)
     {
-      this.ActionResult = new ActionResult() { IsSuccess = true, Message = qr.Message };
+      this.ActionResult = new ActionResult() { IsSuccess = qr.IsSuccess, Message = qr.Message };
       if ( qr.IsSuccess && qr.Value!=null && qr.Value.Count > 0 ) {
         var type = qr.Value[0].GetType();
         var serializeFunc = EntityInfo.GetSerializeFunc(type);

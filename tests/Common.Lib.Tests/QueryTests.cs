@@ -92,18 +92,19 @@ public class QueryTests
         var result = new QueryValueResult();
         result.AssignResult(new QueryResult<Order> { IsSuccess = false, Message = "denied", Value = Pen() });
 
-        Assert.Equal("", result.SValue);
-        Assert.Equal("denied", result.ActionResult.Message);
+        Assert.Equal(("", false, "denied"), (result.SValue, result.ActionResult.IsSuccess, result.ActionResult.Message));
     }
 
     [Fact]
-    public void QueryValues_CarryEachValue_AndNoneForAnEmptyList()
+    public void QueryValues_CarryEachValue_AndNoneForAnEmptyListOrAFailure()
     {
         var values = new QueryValuesResult(new QueryResult<List<object>>
             { IsSuccess = true, Value = ["pen", "cup"] });
         var empty = new QueryValuesResult(new QueryResult<List<object>> { IsSuccess = true, Value = [] });
+        var failed = new QueryValuesResult(new QueryResult<List<object>> { IsSuccess = false, Value = ["pen"] });
 
         Assert.Equal(["\"pen\"", "\"cup\""], QueryValuesResult.Parser.ParseFrom(values.ToByteArray()).SValue);
         Assert.Empty(empty.SValue);
+        Assert.Equal((0, false), (failed.SValue.Count, failed.ActionResult.IsSuccess));
     }
 }
