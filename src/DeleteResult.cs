@@ -63,7 +63,9 @@ public sealed class DeleteResult : IDeleteResult, IMessage<DeleteResult>, IEquat
         get => sErrors_;
         set
         {
-            foreach (var o in value) sErrors_.Add(o);
+            var errors = value.ToList();
+            sErrors_.Clear();
+            foreach (var o in errors) sErrors_.Add(o);
         }
     }
 

@@ -37,10 +37,11 @@ namespace Common.Lib.Services.Protobuf
         public IEnumerable<string> Errors
         {
             get { return sErrors_; }
-            // Appends rather than replaces, so assigning twice accumulates errors.
             set
             {
-                foreach (var error in value)
+                var errors = value.ToList();
+                sErrors_.Clear();
+                foreach (var error in errors)
                     sErrors_.Add(error);
             }
         }

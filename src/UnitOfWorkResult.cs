@@ -23,8 +23,10 @@ public sealed partial class UnitOfWorkResult : IActionResult
         set
         {
 #pragma warning disable CA1868
-            // Appends to any errors already held rather than replacing them.
-            foreach (var item in value) SErrors.Add(item);
+            // Replaces any errors already held; the list is taken first, as it may be SErrors itself.
+            var errors = value.ToList();
+            SErrors.Clear();
+            foreach (var item in errors) SErrors.Add(item);
 #pragma warning restore CA1868
         }
     }
