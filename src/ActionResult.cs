@@ -37,6 +37,7 @@ public sealed class ActionResult : IActionResult, IMessage<ActionResult>, IEquat
     {
         isSuccess_ = other.isSuccess_;
         message_ = other.message_;
+        Errors = other.Errors.ToList();
         _unknownFields = UnknownFieldSet.Clone(other._unknownFields);
     }
 
@@ -72,7 +73,7 @@ public sealed class ActionResult : IActionResult, IMessage<ActionResult>, IEquat
 
     public void AddErrors(IEnumerable<string> errors)
     {
-        ((List<string>)Errors).AddRange(errors);
+        Errors = Errors.Concat(errors).ToList();
     }
 
     [DebuggerNonUserCode]

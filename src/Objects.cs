@@ -53,13 +53,9 @@ public partial class ProcessActionResult : IProcessActionResult
         set => this.NOutputType = (int)value;
     }
 
-    /// <summary>
-    /// Errors must still be a List&lt;string&gt;; the cast throws if another collection was
-    /// assigned.
-    /// </summary>
     public void AddErrors(IEnumerable<string> errors)
     {
-        ((List<string>)this.Errors).AddRange(errors);
+        this.Errors = this.Errors.Concat(errors).ToList();
     }
 }
 
