@@ -21,14 +21,14 @@ namespace Common.Lib.Services.Protobuf
             this.QueryType = queryType;
             // The array types are checked before the single IPropertySelector, and the first
             // matching shape wins.
-            if (expressions is IQueryExpression[])
-                ((IQueryExpression[])expressions).DoForeach(exp => this.SExpressions.Add(new QueryExpressionInfo(exp)));
-            else if (expressions is ExpressionsGroup)
-                ((ExpressionsGroup)expressions).Expressions.DoForeach(exp => this.SExpressions.Add(new QueryExpressionInfo(exp)));
-            else if (expressions is IPropertySelector[])
-                ((IPropertySelector[])expressions).DoForeach(sel => this.SExpressions.Add(new QueryExpressionInfo(sel)));
-            else if (expressions is IPropertySelector)
-                this.SExpressions.Add(new QueryExpressionInfo((IPropertySelector)expressions));
+            if (expressions is IQueryExpression[] queryExpressions)
+                queryExpressions.DoForeach(exp => this.SExpressions.Add(new QueryExpressionInfo(exp)));
+            else if (expressions is ExpressionsGroup group)
+                group.Expressions.DoForeach(exp => this.SExpressions.Add(new QueryExpressionInfo(exp)));
+            else if (expressions is IPropertySelector[] selectors)
+                selectors.DoForeach(sel => this.SExpressions.Add(new QueryExpressionInfo(sel)));
+            else if (expressions is IPropertySelector selector)
+                this.SExpressions.Add(new QueryExpressionInfo(selector));
             else
             {
                 // The message is still usable after this, but it has zero expressions.
@@ -40,7 +40,7 @@ namespace Common.Lib.Services.Protobuf
         /// <summary>
         /// This exposes the same list as SExpressions, so later additions show through it.
         /// </summary>
-        public IEnumerable<Core.Expressions.IQueryExpressionInfo> Expressions { get => SExpressions; }
+        public IEnumerable<IQueryExpressionInfo> Expressions { get => SExpressions; }
 
         /// <summary>
         /// Parsing uses the parameterless constructor, so parsed messages never go through the
